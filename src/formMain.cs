@@ -534,6 +534,7 @@ namespace GTRozszerzenie
 			// 
 			this.linkLabelPokazBledyWylacz.ActiveLinkColor = System.Drawing.SystemColors.Highlight;
 			this.linkLabelPokazBledyWylacz.AutoSize = true;
+			this.linkLabelPokazBledyWylacz.Enabled = false;
 			this.linkLabelPokazBledyWylacz.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
 			this.linkLabelPokazBledyWylacz.LinkColor = System.Drawing.Color.Black;
 			this.linkLabelPokazBledyWylacz.Location = new System.Drawing.Point(48, 172);
@@ -549,6 +550,7 @@ namespace GTRozszerzenie
 			// 
 			this.linkLabelPokazBledyWlacz.ActiveLinkColor = System.Drawing.SystemColors.Highlight;
 			this.linkLabelPokazBledyWlacz.AutoSize = true;
+			this.linkLabelPokazBledyWlacz.Enabled = false;
 			this.linkLabelPokazBledyWlacz.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
 			this.linkLabelPokazBledyWlacz.LinkColor = System.Drawing.Color.Black;
 			this.linkLabelPokazBledyWlacz.Location = new System.Drawing.Point(8, 172);
