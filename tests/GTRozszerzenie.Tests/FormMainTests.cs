@@ -31,15 +31,20 @@ namespace GTRozszerzenie.Tests
 			form.Dispose();
 		}
 
+		private static string Klucz(string program)
+		{
+			return _keyNameInsertGt + @"\" + program + @"\1.0\Baza danych";
+		}
+
 		private static void ZapiszFlage(string program, int wartosc)
 		{
-			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(_keyNameInsertGt + @"\" + program + @"\1.0\Baza danych"))
+			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Klucz(program)))
 				key.SetValue(_valueNamePokazBledy, wartosc, RegistryValueKind.DWord);
 		}
 
 		private static object Flaga(string program)
 		{
-			using (RegistryKey key = Registry.CurrentUser.OpenSubKey(_keyNameInsertGt + @"\" + program + @"\1.0\Baza danych"))
+			using (RegistryKey key = Registry.CurrentUser.OpenSubKey(Klucz(program)))
 				return key?.GetValue(_valueNamePokazBledy);
 		}
 
@@ -91,16 +96,22 @@ namespace GTRozszerzenie.Tests
 			Wywolaj(linkLabel, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(linkLabel.Links[0], button));
 		}
 
-		// Text and Tag of one column of the row of program, as "text/tag".
-		private string Kolumna(string program, int column)
+		// Text and Tag of one column of a row, as "text/tag".
+		private static string Opis(ListViewItem item, int column)
 		{
-			ListViewItem.ListViewSubItem lvsi = Lista.Items.Cast<ListViewItem>().Single(i => i.Text == program).SubItems[column];
+			ListViewItem.ListViewSubItem lvsi = item.SubItems[column];
 			return lvsi.Text + "/" + lvsi.Tag;
 		}
 
-		private string[] Nowe()
+		private string Kolumna(string program, int column)
 		{
-			return Lista.Items.Cast<ListViewItem>().Select(i => Kolumna(i.Text, 2)).Distinct().ToArray();
+			return Opis(Lista.Items.Cast<ListViewItem>().Single(i => i.Text == program), column);
+		}
+
+		// The distinct values of one column over every row.
+		private string[] Kolumny(int column)
+		{
+			return Lista.Items.Cast<ListViewItem>().Select(i => Opis(i, column)).Distinct().ToArray();
 		}
 
 		[Fact]
@@ -138,8 +149,8 @@ namespace GTRozszerzenie.Tests
 			Assert.Equal(1, komunikaty);
 			Assert.False(Kontrolka<GroupBox>("groupBoxPokazBledy").Enabled);
 			Assert.False(Kontrolka<Button>("btnZapisz").Enabled);
-			Assert.Equal(new[] { "b/d/" }, Lista.Items.Cast<ListViewItem>().Select(i => Kolumna(i.Text, 1)).Distinct());
-			Assert.Equal(new[] { Wl + "/1" }, Nowe());
+			Assert.Equal(new[] { "b/d/" }, Kolumny(1));
+			Assert.Equal(new[] { Wl + "/1" }, Kolumny(2));
 		}
 
 		[Fact]
@@ -185,15 +196,15 @@ namespace GTRozszerzenie.Tests
 			ZapiszFlage("Subiekt GT", 1);
 			Otworz();
 			Kliknij("linkLabelPokazBledyWylaczWszystkie");
-			Assert.Equal(new[] { "/0" }, Nowe());
+			Assert.Equal(new[] { "/0" }, Kolumny(2));
 			Menu("menuItemWlaczDlaWszystkich").PerformClick();
 			Kliknij("linkLabelPokazBledyWylaczWszystkie", MouseButtons.Right);
-			Assert.Equal(new[] { Wl + "/1" }, Nowe());
+			Assert.Equal(new[] { Wl + "/1" }, Kolumny(2));
 			Menu("menuItemWylaczDlaWszystkich").PerformClick();
 			Kliknij("linkLabelPokazBledyWlaczWszystkie", MouseButtons.Middle);
-			Assert.Equal(new[] { "/0" }, Nowe());
+			Assert.Equal(new[] { "/0" }, Kolumny(2));
 			Kliknij("linkLabelPokazBledyWlaczWszystkie");
-			Assert.Equal(new[] { Wl + "/1" }, Nowe());
+			Assert.Equal(new[] { Wl + "/1" }, Kolumny(2));
 			Assert.Equal(1, Flaga("Subiekt GT"));
 			Assert.Null(Flaga("Gestor GT"));
 		}
