@@ -648,7 +648,7 @@ namespace GTRozszerzenie
             this.menuItemWylaczDlaWszystkich,
             this.toolStripMenuItem2,
             this.menuItemAktualna});
-			this.contextMenuPokazBledy.Name = "contextMenuCenySprzedazy";
+			this.contextMenuPokazBledy.Name = "contextMenuPokazBledy";
 			this.contextMenuPokazBledy.Size = new System.Drawing.Size(190, 126);
 			this.contextMenuPokazBledy.Text = "Wyłącz";
 			this.contextMenuPokazBledy.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuPokazBledy_Opening);
